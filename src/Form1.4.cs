@@ -358,7 +358,15 @@ namespace flower
         {
             // The manual is opened by file name relative to the current working directory, with
             // the system's default viewer for PDF.
-            System.Diagnostics.Process.Start("花イラスト取扱説明書.pdf");
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                //Monoのシェル実行は既定のビューアーを使わないので xdg-open に渡す
+                System.Diagnostics.Process.Start("xdg-open", "花イラスト取扱説明書.pdf");
+            }
+            else
+            {
+                System.Diagnostics.Process.Start("花イラスト取扱説明書.pdf");
+            }
 
         }
 
@@ -464,8 +472,8 @@ namespace flower
 
             if (gradetionCCheckBox.Checked == true)
             {
-                InitializeGradetion();
                 coreGrade = true;
+                InitializeGradetion();
 
             }
             else
@@ -520,6 +528,7 @@ namespace flower
                 System.Drawing.Drawing2D.LinearGradientBrush broshPetal;
                 broshPetal = new System.Drawing.Drawing2D.LinearGradientBrush(rect, color1, color2, 0.0F);
                 graphics.FillRectangle(broshPetal, rect);
+                petalColorPanel.BackgroundImage = dest;
 
                 broshPetal.Dispose();
             }
@@ -896,7 +905,7 @@ namespace flower
         }
         /// <summary>
         /// Turning double on sets index 10 to 1 and the scale to 1.05, then refreshes the labels
-        /// before drawing so both show the same state.
+        /// before drawing so both show the same state. Turning it off redraws the current type.
         /// </summary>
         private void DoubleCheckBox_CheckedChanged(object sender, EventArgs e)
         {
@@ -906,36 +915,35 @@ namespace flower
                 value[10] = 1;
                 doubleValue = 1.05f;
                 LabelDraw();
-                switch (flowerType)
-                {
-                    case 0:
-                        DrawFlower();
-                        break;
-                    case 1:
-                    case 2:
-                        DrawRose();
-                        break;
-                    case 3:
-                        DrawHydrangea();
-                        break;
-                    case 4:
-                        DrawHydrangea2();
-                        break;
-                    case 5:
-                        DrawFunnel();
-                        break;
-                }
             }
             else
             {
                 doubleCheck = false;
-                DrawFlower();
+            }
+            switch (flowerType)
+            {
+                case 0:
+                    DrawFlower();
+                    break;
+                case 1:
+                case 2:
+                    DrawRose();
+                    break;
+                case 3:
+                    DrawHydrangea();
+                    break;
+                case 4:
+                    DrawHydrangea2();
+                    break;
+                case 5:
+                    DrawFunnel();
+                    break;
             }
         }
 
         /// <summary>
         /// Enabling stamens also forces the pistil on and resets stamen length to 40, with its
-        /// label index at 4. Turning stamens off only clears the flag, without a redraw.
+        /// label index at 4. Turning stamens off clears the flag. Both redraw.
         /// </summary>
         private void StamenCheckBox_Click(object sender, EventArgs e)
         {
@@ -946,29 +954,29 @@ namespace flower
                 value[11] = 4;
                 stamenLength = 40;
                 LabelDraw();
-                switch (flowerType)
-                {
-                    case 0:
-                        DrawFlower();
-                        break;
-                    case 1:
-                    case 2:
-                        DrawRose();
-                        break;
-                    case 3:
-                        DrawHydrangea();
-                        break;
-                    case 4:
-                        DrawHydrangea2();
-                        break;
-                    case 5:
-                        DrawFunnel();
-                        break;
-                }
             }
             else
             {
                 stamenCheck = false;
+            }
+            switch (flowerType)
+            {
+                case 0:
+                    DrawFlower();
+                    break;
+                case 1:
+                case 2:
+                    DrawRose();
+                    break;
+                case 3:
+                    DrawHydrangea();
+                    break;
+                case 4:
+                    DrawHydrangea2();
+                    break;
+                case 5:
+                    DrawFunnel();
+                    break;
             }
         }
 
@@ -1501,7 +1509,7 @@ namespace flower
 
         /// <summary>
         /// Star and delta are mutually exclusive variants of the funnel. Checking either one forces
-        /// the funnel style, type 5. Unchecking leaves the type as it is.
+        /// the funnel style, type 5. Unchecking leaves the type as it is and redraws it.
         /// </summary>
         private void StarCheckBox_Click(object sender, EventArgs e)
         {
@@ -1516,7 +1524,25 @@ namespace flower
                 outLineP = false;
                 deltaCheckBox.Checked = false;
                 flowerType = 5;
-                DrawFunnel();
+            }
+            switch (flowerType)
+            {
+                case 0:
+                    DrawFlower();
+                    break;
+                case 1:
+                case 2:
+                    DrawRose();
+                    break;
+                case 3:
+                    DrawHydrangea();
+                    break;
+                case 4:
+                    DrawHydrangea2();
+                    break;
+                case 5:
+                    DrawFunnel();
+                    break;
             }
         }
 
@@ -1533,7 +1559,25 @@ namespace flower
                 outLineP = false;
                 starCheckBox.Checked = false;
                 flowerType = 5;
-                DrawFunnel();
+            }
+            switch (flowerType)
+            {
+                case 0:
+                    DrawFlower();
+                    break;
+                case 1:
+                case 2:
+                    DrawRose();
+                    break;
+                case 3:
+                    DrawHydrangea();
+                    break;
+                case 4:
+                    DrawHydrangea2();
+                    break;
+                case 5:
+                    DrawFunnel();
+                    break;
             }
         }
     }

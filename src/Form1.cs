@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
@@ -7,6 +8,192 @@ namespace flower
 {
     public partial class Form1 : Form
     {
+        //各設定の段階(0～10)
+        int[] value = new int[22];
+        //0:花 1,2:芍薬 3,4:紫陽花 5:じょうご
+        int flowerType;
+        int petal;
+        int length;
+        int edgeU;
+        int edgeW;
+        int topWidth;
+        int bottomWidth;
+        int topHeight;
+        int bottomHeight;
+        int coreR;
+        int coreOutR;
+        int stamenLength;
+        int stamenWidth;
+        int stamenHight;
+        int roseW;
+        int roseH;
+        int pistilR;
+        int smallHydraSize;
+        int hydraRound;
+        int roundSize;
+        int layers;
+        int stamen;
+        int outLineSelect;
+        float doubleValue;
+        float notchSize;
+        float swelSize;
+        float penSize;
+        float brightBarValue;
+        float transBarValue;
+        bool outLineP;
+        bool outLineC;
+        bool coreGrade;
+        bool stamenCheck;
+        bool stamenGrade;
+        bool filament;
+        bool hydrastamen;
+        bool doubleCheck;
+        bool doNotSave;
+        Color petalColor;
+        Color coreColor;
+        Color coreOutColor;
+        Color stamenColor;
+        Color firstPetalColor;
+        Color secondPetalColor;
+        Color firstCoreColor;
+        Color secondCoreColor;
+        Color firstStamenColor;
+        Color secondStamenColor;
+        //2重起動禁止
+        Mutex mutex;
+
+        public Form1()
+        {
+            InitializeComponent();
+            InitializeData();
+            InitializeObkect();
+            DrawFlower();
+            doNotSave = false;
+        }
+
+        /// <summary>
+        /// 新しい絵の初期値。各段階から大きさを SlideControl と同じ式で求める
+        /// </summary>
+        public void InitializeData()
+        {
+            flowerType = 0;
+            petal = 5;
+            value = new int[] { 5, 5, 5, 2, 2, 5, 5, 2, 2, 3, 1, 4, 2, 1, 5, 3, 5, 4, 5, 5, 5, 5 };
+            length = value[0] * 60;
+            edgeU = (value[1] - 5) * 5;
+            topWidth = 60 * value[3];
+            bottomWidth = 60 * value[4];
+            topHeight = 25 * value[5] + 350;
+            bottomHeight = 25 * value[6];
+            edgeW = value[7] * 15;
+            coreR = value[8] * 40;
+            coreOutR = value[9] * 40;
+            doubleValue = 1 + 0.05F * value[10];
+            stamenLength = value[11] * 10;
+            stamenWidth = value[12] * 10;
+            stamenHight = value[13] * 10;
+            roseW = value[14] * 17;
+            roseH = value[15] * 20;
+            pistilR = 10 + value[16] * 4;
+            smallHydraSize = value[17] * 5;
+            hydraRound = value[18] * 10;
+            notchSize = value[19] / 10F;
+            roundSize = value[20] * 30;
+            swelSize = value[21] / 10F;
+            //段数3、雄しべ12本
+            layers = 2;
+            stamen = 12;
+            outLineSelect = 0;
+            penSize = 1.0f;
+            brightBarValue = 0;
+            transBarValue = 1;
+            outLineP = false;
+            outLineC = false;
+            coreGrade = false;
+            stamenCheck = false;
+            stamenGrade = false;
+            filament = false;
+            hydrastamen = false;
+            doubleCheck = false;
+            petalColor = Color.LightPink;
+            coreColor = Color.Gold;
+            coreOutColor = Color.Orange;
+            stamenColor = Color.Yellow;
+            firstPetalColor = Color.White;
+            secondPetalColor = Color.HotPink;
+            firstCoreColor = Color.Yellow;
+            secondCoreColor = Color.DarkOrange;
+            firstStamenColor = Color.Yellow;
+            secondStamenColor = Color.Orange;
+        }
+
+        /// <summary>
+        /// コントロールを初期値に合わせる
+        /// </summary>
+        public void InitializeObkect()
+        {
+            thinCheckBox.Checked = true;
+            fanCheckBox.Checked = false;
+            button10.Enabled = false;
+            button11.Enabled = false;
+            button20.Enabled = false;
+            button21.Enabled = false;
+            button70.Enabled = false;
+            button71.Enabled = false;
+            petalCheckBox.Checked = false;
+            coreCheckBox.Checked = false;
+            stamenCheckBox.Checked = false;
+            stamensCheckBox.Checked = false;
+            pistilCheckBox.Checked = false;
+            crowdCheckBox.Checked = false;
+            portlaitCheckBox.Checked = false;
+            rose1CheckBox.Checked = false;
+            rose2CheckBox.Checked = false;
+            hydraTCheckBox.Checked = false;
+            hydraGCheckBox.Checked = false;
+            funnelCheckBox.Checked = false;
+            starCheckBox.Checked = false;
+            deltaCheckBox.Checked = false;
+            gradetionPCheckBox.Checked = false;
+            gradetionCCheckBox.Checked = false;
+            outLinePCheckBox.Checked = false;
+            outLineCCheckBox.Checked = false;
+            doubleCheckBox.Checked = false;
+            stamenGradeCheckBox.Checked = false;
+            aRadioButton.Checked = false;
+            brightCheckBox.Checked = false;
+            transCheckBox.Checked = false;
+
+            petalColorPanel.BackgroundImage = null;
+            petalColorPanel.BackColor = petalColor;
+            coreColorPanel.BackgroundImage = null;
+            coreColorPanel.BackColor = coreColor;
+            coreOutColorPanel.BackColor = coreOutColor;
+            stamenColorPanel.BackColor = stamenColor;
+            pistilColorPanel.BackColor = Color.YellowGreen;
+            firstPColorButton.BackColor = firstPetalColor;
+            secondPColorButton.BackColor = secondPetalColor;
+            firstCColorButton.BackColor = firstCoreColor;
+            secondCColorButton.BackColor = secondCoreColor;
+            firstStamenButton.BackColor = firstStamenColor;
+            secondStamenButton.BackColor = secondStamenColor;
+
+            //花弁の数は画像サイズより先に（ここで初めて描画される）
+            petalComboBox.SelectedItem = petal.ToString();
+            stepNumericUpDown.Value = layers + 1;
+            stamenNumericUpDown.Value = stamen;
+            imgSizeComboBox.SelectedIndex = 5;
+
+            filamentLabel.ImageIndex = 0;
+            switch3Panel.BackgroundImage = switchImageList.Images[0];
+            panel6.Visible = false;
+            brightPercentLabel.Text = "0%";
+            transPercentLabel.Text = "0%";
+            DrawBrightBar(brightBarValue);
+            DrawTransBar(transBarValue);
+            LabelDraw();
+        }
+
         public void DrawFlower()
         {
             Bitmap petalBitmap = new Bitmap(this.petalColorPanel.Width, this.petalColorPanel.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
