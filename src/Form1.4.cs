@@ -1176,7 +1176,8 @@ namespace flower
             int posX = 605;
             int Xsize = 304;
             newPosition = posX + (Xsize - complatePictureBox.Width) / 2;
-            complatePictureBox.Location = new Point(newPosition, complatePictureBox.Location.Y);
+            //大きさの変更が終わってから動かす（Mono では変更中に動かすと元の位置に戻される）
+            BeginInvoke((MethodInvoker)(() => complatePictureBox.Location = new Point(newPosition, complatePictureBox.Location.Y)));
         }
 
         /// <summary>

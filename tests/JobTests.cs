@@ -415,9 +415,11 @@ namespace flower.Tests
                 var box = form.Get<PictureBox>("complatePictureBox");
                 var sizes = form.Get<ComboBox>("imgSizeComboBox");
                 sizes.SelectedIndex = 0;
+                Application.DoEvents();
                 Assert.Equal(new Size(32, 32), box.Image.Size);
                 Assert.Equal(605 + (304 - 32) / 2, box.Left);
                 sizes.SelectedIndex = 16;
+                Application.DoEvents();
                 Assert.Equal(new Size(304, 304), box.Image.Size);
                 Assert.Equal(605, box.Left);
             });
