@@ -118,6 +118,8 @@ namespace flower
                 // The petal rectangle sits wholly above the local origin, so after rotation about
                 // the centre each petal points outward from its base.
                 var rect = new RectangleF(-mg, -vh, rw, vh);
+                petalBrash.Dispose();
+                before.Dispose();
                 petalBrash = new LinearGradientBrush(rect, outerColor, colors, LinearGradientMode.Vertical);
                 before = new LinearGradientBrush(rect, outerColor, colors, LinearGradientMode.Vertical);
                 if(petalCheckBox.Checked == false)
@@ -327,6 +329,7 @@ namespace flower
 
             // The copy is read only to measure the drawn extent; the pixels copied into don still
             // come from pictureBox.Image.
+            tempBitmap2.Dispose();
             tempBitmap2 = new Bitmap(pictureBox.Image);
 
             // The crop square is taken from the horizontal extent only, so the drawing must be
@@ -358,8 +361,8 @@ namespace flower
             shadow.Dispose();
             Pkeyline.Dispose();
 
-            // Brightness and transparency each start from don, so when both are checked only the
-            // faded image is kept and the brightness change is lost.
+            // Brightness starts from don, and transparency from the image so far, so when both are
+            // checked the faded image keeps the brightness change.
             if (brightCheckBox.Checked)
             {
                 pictureBox.Image = AdjustBrightness(don, brightBarValue);
@@ -367,7 +370,7 @@ namespace flower
             }
             if (transCheckBox.Checked)
             {
-                pictureBox.Image = FadeImage(don, transBarValue);
+                pictureBox.Image = FadeImage((Bitmap)pictureBox.Image, transBarValue);
                 tempPictureBox.Image = pictureBox.Image;
             }
 
@@ -422,7 +425,7 @@ namespace flower
             }
             if (transCheckBox.Checked)
             {
-                pictureBox.Image = FadeImage(don, transBarValue);
+                pictureBox.Image = FadeImage((Bitmap)pictureBox.Image, transBarValue);
                 tempPictureBox.Image = pictureBox.Image;
             }
 
@@ -433,6 +436,7 @@ namespace flower
             tempBitmap2.Dispose();
             g.Dispose();
             graph.Dispose();
+            tempBitmap.Dispose();
         }
 
         // ----------------------- 수국 그리기 ------------------//
@@ -481,7 +485,7 @@ namespace flower
             }
             if (transCheckBox.Checked)
             {
-                pictureBox.Image = FadeImage(don, transBarValue);
+                pictureBox.Image = FadeImage((Bitmap)pictureBox.Image, transBarValue);
                 tempPictureBox.Image = pictureBox.Image;
             }
 
@@ -490,6 +494,7 @@ namespace flower
             tempBitmap2.Dispose();
             graph.Dispose();
             g.Dispose();
+            tempBitmap.Dispose();
         }
 
         //수국 도우미
@@ -606,6 +611,7 @@ namespace flower
                     {
                         // With gradient petals a new brush is made for each petal, and each
                         // follows its own petal's angle.
+                        cb.Dispose();
                         cb = new LinearGradientBrush(petalRect, firstPColorButton.BackColor, secondPColorButton.BackColor, angle);
                     }
 
@@ -651,6 +657,7 @@ namespace flower
 
                     if (gradetionPCheckBox.Checked)
                     {
+                        cb.Dispose();
                         cb = new LinearGradientBrush(petalRect, firstPColorButton.BackColor, secondPColorButton.BackColor, angle);
                     }
 

@@ -45,11 +45,13 @@ namespace flower
             PointF tmpPoint = new PointF(0F, 0F);
             if (gradetionPCheckBox.Checked)
             {
+                brush.Dispose();
                 brush = new Drawing2D.LinearGradientBrush(r2, firstColor, secondColor, 0F);
 
                 gBitmap.FillRectangle(brush, r2);
             }
             gBitmap.Dispose();
+            bmp.Dispose();
             SolidBrush peltcolor = new SolidBrush(petalColor);
 
             GraphicsPath path = new Drawing2D.GraphicsPath();
@@ -253,7 +255,7 @@ namespace flower
             Brush spe0 = new SolidBrush(stamenColor);
             // The filament is two thin rectangles side by side, filH wide each: 3 pixels with
             // filament on, 1 without.
-            RectangleF rectr0 = new RectangleF(0, -filH / 2F, filH, stamenLen);
+            RectangleF rectr0 = new RectangleF(0, 0, filH, stamenLen);
             RectangleF rectl0 = new RectangleF(-filH, 0, filH, stamenLen);
             Drawing2D.LinearGradientBrush lgb0 = new Drawing2D.LinearGradientBrush(rectr0, Color.Gray, Color.WhiteSmoke, 90F);
             Drawing2D.GraphicsPath gra0 = new Drawing2D.GraphicsPath();
@@ -300,8 +302,10 @@ namespace flower
                             // Each stacked anther gets its own radial gradient centred on that
                             // ellipse. Every brush is then used to fill the whole gra1 path.
                             sRect = new RectangleF(-stamenWid / 2, stamenLen - stamenHig / 2 - stamenHig * k1, stamenWid, stamenHig);
+                            path.Dispose();
                             path = new System.Drawing.Drawing2D.GraphicsPath();
                             path.AddEllipse(sRect);
+                            brush2.Dispose();
                             brush2 = new System.Drawing.Drawing2D.PathGradientBrush(path);
                             brush2.CenterPoint = new PointF(0, stamenLen - stamenHig * k1);
                             brush2.CenterColor = firstStamenButton.BackColor;
@@ -313,6 +317,7 @@ namespace flower
                 g.RotateTransform(360 / stamen);
             }
 
+            this.hydraStamenPictureBox.Image?.Dispose();
             this.hydraStamenPictureBox.Image = cnvs;
             path.Dispose();
             gra1.Dispose();
@@ -397,8 +402,10 @@ namespace flower
                         {
 
                             sRect = new Rectangle(-stamenWidth / 2, stamenLength - stamenHight / 2 - stamenHight * k1, stamenWidth, stamenHight);
+                            path.Dispose();
                             path = new System.Drawing.Drawing2D.GraphicsPath();
                             path.AddEllipse(sRect);
+                            brush.Dispose();
                             brush = new System.Drawing.Drawing2D.PathGradientBrush(path);
                             brush.CenterPoint = new PointF(0, (float)(stamenLength - stamenHight * k1));
                             brush.CenterColor = firstStamenButton.BackColor;
@@ -1096,7 +1103,7 @@ namespace flower
         /// Brightness moves in steps of 0.05 between -1 and 1. It is rounded to two places each
         /// time so that repeated float steps do not drift, for example to -0.15000001. Each press
         /// starts from tempPictureBox.BackgroundImage rather than the last result, so the
-        /// adjustments do not compound.
+        /// adjustments do not compound, and fades it after while transparency is checked.
         /// </summary>
         private void BrightLeftButton_Click(object sender, EventArgs e)
         {
@@ -1118,6 +1125,7 @@ namespace flower
                 brightPercentLabel.Text = percentV.ToString() + "%";
                 Bitmap bmp = new Bitmap(tempPictureBox.BackgroundImage);
                 bmp = this.AdjustBrightness(bmp, brightBarValue);
+                if (transCheckBox.Checked) bmp = this.FadeImage(bmp, transBarValue);
                 this.pictureBox.Image = bmp;
                 this.tempPictureBox.Image = bmp;
                 this.DrawComplateImg();
@@ -1144,6 +1152,7 @@ namespace flower
                 brightPercentLabel.Text = percentV.ToString() + "%";
                 Bitmap bmp = new Bitmap(tempPictureBox.BackgroundImage);
                 bmp = this.AdjustBrightness(bmp, brightBarValue);
+                if (transCheckBox.Checked) bmp = this.FadeImage(bmp, transBarValue);
                 this.pictureBox.Image = bmp;
                 this.tempPictureBox.Image = bmp;
                 this.DrawComplateImg();
@@ -1153,7 +1162,7 @@ namespace flower
         /// <summary>
         /// Transparency is stored as a fraction but stepped as a bar position from 0 to 20.
         /// transBarValue = (20 - v) / 20, so v 0 gives 1.0 and v 20 gives 0.0. Each press fades a
-        /// fresh copy of the background image.
+        /// fresh copy of the background image, brightened first while brightness is checked.
         /// </summary>
         private void TransLeftButton_Click(object sender, EventArgs e)
         {
@@ -1173,6 +1182,7 @@ namespace flower
                 transBarValue = ((20 - v) / 20F);
                 this.DrawTransBar(transBarValue);
                 Bitmap bmp = new Bitmap(tempPictureBox.BackgroundImage);
+                if (brightCheckBox.Checked) bmp = this.AdjustBrightness(bmp, brightBarValue);
                 bmp = this.FadeImage(bmp, transBarValue);
                 this.pictureBox.Image = bmp;
                 this.tempPictureBox.Image = bmp;
@@ -1224,6 +1234,7 @@ namespace flower
                     transPercentLabel.Text = percentV.ToString() + "%";
                 }
                 Bitmap bmp = new Bitmap(tempPictureBox.BackgroundImage);
+                if (brightCheckBox.Checked) bmp = this.AdjustBrightness(bmp, brightBarValue);
                 bmp = this.FadeImage(bmp, transBarValue);
                 this.pictureBox.Image = bmp;
                 this.tempPictureBox.Image = bmp;

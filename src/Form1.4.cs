@@ -256,7 +256,11 @@ namespace flower
                 reply = MessageBox.Show("画像が保存されていません。\n画像保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (reply == DialogResult.Yes)
                 {
-                    picSaveFileDialog.ShowDialog();
+                    //保存をやめたら終了しない
+                    if (picSaveFileDialog.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
                     picSaveFileDialog.Filter = "ピング(透明付)*.png|*.png";
 
                     if (picSaveFileDialog.FileName != "")
@@ -297,7 +301,12 @@ namespace flower
                 reply = MessageBox.Show("画像が保存されていません。\n画像保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (reply == DialogResult.Yes)
                 {
-                    picSaveFileDialog.ShowDialog();
+                    //保存をやめたら閉じない
+                    if (picSaveFileDialog.ShowDialog() != DialogResult.OK)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                     picSaveFileDialog.Filter = "ピング(透明付)*.png|*.png";
 
                     if (picSaveFileDialog.FileName != "")
@@ -528,6 +537,7 @@ namespace flower
                 System.Drawing.Drawing2D.LinearGradientBrush broshPetal;
                 broshPetal = new System.Drawing.Drawing2D.LinearGradientBrush(rect, color1, color2, 0.0F);
                 graphics.FillRectangle(broshPetal, rect);
+                petalColorPanel.BackgroundImage?.Dispose();
                 petalColorPanel.BackgroundImage = dest;
 
                 broshPetal.Dispose();
@@ -537,6 +547,8 @@ namespace flower
             {
                 // A separate bitmap is sized to the core panel, because that panel may not match
                 // the petal panel's size.
+                graphics.Dispose();
+                if (petalColorPanel.BackgroundImage != dest) dest.Dispose();
                 dest = new Bitmap(
                 coreColorPanel.Width, coreColorPanel.Height,
                 System.Drawing.Imaging.PixelFormat.Format32bppArgb);
@@ -566,11 +578,11 @@ namespace flower
                 // The panel's back colour is made transparent so the image alone shows, including
                 // outside the ellipse where the brush leaves pixels untouched.
                 coreColorPanel.BackColor = Color.Transparent;
+                coreColorPanel.BackgroundImage?.Dispose();
                 coreColorPanel.BackgroundImage = dest;
                 brosh.Dispose();
                 path.Dispose();
             }
-            // Only the last Graphics created is disposed here.
             graphics.Dispose();
         }
 

@@ -34,6 +34,7 @@ namespace flower
                     0, 0, src.Width, src.Height,
                     System.Drawing.GraphicsUnit.Pixel, ia);
             }
+            ia.Dispose();
             return dest;
         }
 
@@ -54,6 +55,7 @@ namespace flower
                     0, 0, src.Width, src.Height,
                     System.Drawing.GraphicsUnit.Pixel, ia);
             }
+            ia.Dispose();
             return dest;
         }
 
@@ -84,6 +86,7 @@ namespace flower
             if (!brightCheckBox.Checked)
             {
                 pictureBox.Image = this.tempPictureBox.BackgroundImage;
+                if (transCheckBox.Checked) pictureBox.Image = FadeImage((System.Drawing.Bitmap)pictureBox.Image, transBarValue);
                 DrawComplateImg();
             }
             else
@@ -117,6 +120,7 @@ namespace flower
             if (!transCheckBox.Checked)
             {
                 pictureBox.Image = this.tempPictureBox.BackgroundImage;
+                if (brightCheckBox.Checked) pictureBox.Image = AdjustBrightness((System.Drawing.Bitmap)pictureBox.Image, brightBarValue);
                 DrawComplateImg();
             }
             else

@@ -228,12 +228,15 @@ namespace flower
             if (gradetionPCheckBox.Checked == true)
             {
                 //花弁デフォルトグラデーション
+                grBrush.Dispose();
                 grBrush = new LinearGradientBrush(layoutRect, firstPU_Col, secondPU_Col, 0.000F);
                 gr.FillRectangle(grBrush, layoutRect);
             }
             if (coreGrade == true)
             {
                 //グラデーション画像                
+                gr.Dispose();
+                petalBitmap.Dispose();
                 petalBitmap = new Bitmap(coreR * 2, coreR * 2, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                 gr = Graphics.FromImage(petalBitmap);
 
@@ -242,6 +245,7 @@ namespace flower
                 coreTempPaht.Dispose();
             }
             gr.Dispose();
+            petalBitmap.Dispose();
 
             //描画
             SolidBrush sb = new SolidBrush(petalColor);
@@ -259,8 +263,9 @@ namespace flower
                 magnify = 1;
             }
             int drawSize = (int)((length + edgeU) / magnify);
-            // Prevents a zero-sized Bitmap when length + edgeU is 0.
-            if (drawSize == 0)
+            // Prevents a zero- or negative-sized Bitmap when length + edgeU is 0 or below, as
+            // with length 0 and a fan tip pulled in.
+            if (drawSize <= 0)
                 drawSize = 40;
             Bitmap bitmap = new Bitmap(drawSize, drawSize);
             Graphics g = Graphics.FromImage(bitmap);
@@ -470,7 +475,8 @@ namespace flower
                     }
                 }
             }
-            if (stamenCheck == true)
+            // With the core on, the stamens are already drawn beneath its inner circle.
+            if (stamenCheck == true && coreCheckBox.Checked == false)
             {
                 DrawStamen(g, 0, 0);
             }
@@ -498,6 +504,7 @@ namespace flower
             Bitmap momen = new Bitmap(bitmap.Width, bitmap.Height);
             Graphics g3 = Graphics.FromImage(momen);
             g3.DrawImage(bitmap, momenR, puyonR, GraphicsUnit.Pixel);
+            bitmap.Dispose();
 
             //Bitmapに保存
             pictureBox.Image = momen;
@@ -515,7 +522,7 @@ namespace flower
             //透明度変更
             if (transCheckBox.Checked == true)
             {
-                pictureBox.Image = FadeImage(momen, transBarValue);
+                pictureBox.Image = FadeImage((Bitmap)pictureBox.Image, transBarValue);
                 tempPictureBox.Image = pictureBox.Image;
             }
 
@@ -529,6 +536,7 @@ namespace flower
             coSb2.Dispose();
             p.Dispose();
             coreMixBrush.Dispose();
+            coreTempPaht.Dispose();
         }
         public void DrawFunnel()
         {
@@ -562,6 +570,7 @@ namespace flower
             pictureBox.Image = momen;
             //ここから色付け部分
             tempPictureBox.BackgroundImage = momen;
+            bitmap.Dispose();
 
             //濃さ変更
             if (brightCheckBox.Checked == true)
@@ -572,7 +581,7 @@ namespace flower
             //透明度変更
             if (transCheckBox.Checked == true)
             {
-                pictureBox.Image = FadeImage(momen, transBarValue);
+                pictureBox.Image = FadeImage((Bitmap)pictureBox.Image, transBarValue);
                 tempPictureBox.Image = pictureBox.Image;
             }
 
@@ -709,6 +718,7 @@ namespace flower
                 {
                     g.DrawLine(p1, center, pts[i]);
                 }
+                p1.Dispose();
             }
 
 
@@ -747,6 +757,7 @@ namespace flower
                 {
                     g.DrawLine(p1, center, pts[i]);
                 }
+                p1.Dispose();
             }
             // 切れ込みの色を調整
             if (starCheckBox.Checked == false && deltaCheckBox.Checked == false)
@@ -812,6 +823,7 @@ namespace flower
                     {
                         deepColor2 = Color.FromArgb(deepColor2.R, deepColor2.G, deepColor2.B - 16);
                     }
+                    p1.Dispose();
                     p1 = new System.Drawing.Pen(deepColor2, 0.1f);
                 }
 
@@ -829,10 +841,12 @@ namespace flower
                     PointF point1;
                     PointF point2;
                     // The triangle runs from each outer tip to the two points where tangents from
-                    // that tip touch a circle of radius stamenLength / 2 around the center. The
-                    // return value is not checked, so a tip inside that circle receives
-                    // PointF.Empty corners.
-                    GetTangentPoints(pts[i].X, pts[i].Y, center.X, center.Y, stamenLength / 2, out point1, out point2);
+                    // that tip touch a circle of radius stamenLength / 2 around the center. A tip
+                    // inside that circle has no tangent, and so no triangle.
+                    if (GetTangentPoints(pts[i].X, pts[i].Y, center.X, center.Y, stamenLength / 2, out point1, out point2) == false)
+                    {
+                        continue;
+                    }
                     points[0] = pts[i];
                     points[1] = point1;
                     points[2] = point2;
@@ -944,6 +958,7 @@ namespace flower
             coreBrush.Dispose();
             coreBrOut.Dispose();
             pathGrBrush.Dispose();
+            graphicsPath.Dispose();
         }
 
         /// <param name="px">点の座標X</param>

@@ -72,6 +72,11 @@ namespace flower.Tests
                 form.Push("thinCheckBox");
                 Assert.False(form.Get<CheckBox>("thinCheckBox").Checked);
                 Assert.True(form.Get<CheckBox>("fanCheckBox").Checked);
+
+                // length 0 with the tip pulled in still draws
+                form.Push("button11");
+                for (int i = 0; i < 5; i++) form.Push("button1");
+                Assert.Equal(0, Field<int>(form, "length"));
             });
         }
 
@@ -204,6 +209,11 @@ namespace flower.Tests
                 form.Push("coreCheckBox");
                 var core = form.Finished();
                 Assert.NotEqual(noCore, core);
+                form.Push("stamenCheckBox");
+                form.Push("pistilCheckBox");
+                // the stamens lie beneath the inner core, which covers their base
+                Assert.Equal(Color.Gold.ToArgb(), ((Bitmap)form.Get<PictureBox>("complatePictureBox").Image).GetPixel(63, 63).ToArgb());
+                form.Push("stamenCheckBox");
                 foreach (var name in new[] { "button80", "button90", "outLineCCheckBox" })
                 {
                     var before = form.Finished();
@@ -401,6 +411,27 @@ namespace flower.Tests
                 form.Push("transCheckBox");
                 Assert.Equal(plain, form.Finished());
 
+                // both at once: a step, a redraw or unchecking one keeps the other
+                Action<bool, bool> shows = (brightened, faded) =>
+                {
+                    var both = ((Bitmap)form.Get<PictureBox>("complatePictureBox").Image).GetPixel(64, 64);
+                    Assert.Equal(brightened, both.GetBrightness() > pixel.GetBrightness());
+                    Assert.Equal(faded, both.A < pixel.A);
+                };
+                form.Push("transCheckBox");
+                form.Push("brightCheckBox");
+                form.Push("brightRightButton");
+                shows(true, true);
+                form.Push("transRightButton");
+                shows(true, true);
+                form.Push("portlaitCheckBox");
+                shows(true, true);
+                form.Push("brightCheckBox");
+                shows(false, true);
+                form.Push("brightCheckBox");
+                form.Push("transCheckBox");
+                shows(true, false);
+
                 MouseDown(form.Get<Label>("label43"), 5, 5);
                 form.Push("okButton");
                 Assert.False(panel.Visible);
@@ -491,7 +522,8 @@ namespace flower.Tests
         [Fact]
         public void J20_ExitAfterAChangeAsksToSave()
         {
-            var path = Path.Combine(Path.GetTempPath(), "flower-j20.png");
+            // in a folder of its own, which the save dialog lists at once
+            var path = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "flower-j20")).FullName, "flower.png");
             File.Delete(path);
             OnUiThread(() =>
             {
@@ -505,6 +537,16 @@ namespace flower.Tests
                 Answer(box => Press(box, "Cancel"));
                 form.Close();
                 Assert.False(form.IsDisposed);
+
+                // Yes, then cancelling the save dialog, neither saves under the name chosen before nor leaves
+                Field<SaveFileDialog>(form, "picSaveFileDialog").FileName = path;
+                Answer(box => { Answer(dialog => Press(dialog, "Cancel")); Press(box, "Yes"); });
+                form.Menu("終了ToolStripMenuItem");
+                Assert.False(form.IsDisposed);
+                Answer(box => { Answer(dialog => Press(dialog, "Cancel")); Press(box, "Yes"); });
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.False(File.Exists(path));
 
                 Answer(box => { Answer(dialog => SaveAs(form, dialog, path)); Press(box, "Yes"); });
                 form.Close();
