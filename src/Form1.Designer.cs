@@ -12,7 +12,7 @@ namespace flower
         /// <param name="brightness">-1～0.0～1, 0.0～</param>
         public System.Drawing.Bitmap AdjustBrightness(System.Drawing.Bitmap src, Single brightness)
         {
-            var c = (float)brightness;
+            var c = brightness;
             var array = new float[][]
             {
                 new float[]{1, 0, 0, 0, 0},

@@ -394,7 +394,7 @@ namespace flower
             if (aRadioButton.Checked == false)
             {
                 aRadioButton.Checked = true;
-                byte R = (byte)96;
+                byte R = 96;
                 byte G = petalColorPanel.BackColor.R;
                 byte B = petalColorPanel.BackColor.G;
                 byte A = petalColorPanel.BackColor.B;
@@ -404,7 +404,7 @@ namespace flower
             else
             {
                 aRadioButton.Checked = false;
-                byte R = (byte)255;
+                byte R = 255;
                 byte G = petalColorPanel.BackColor.R;
                 byte B = petalColorPanel.BackColor.G;
                 byte A = petalColorPanel.BackColor.B;

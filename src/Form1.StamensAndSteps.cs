@@ -26,18 +26,17 @@ namespace flower
             Graphics gBitmap = Graphics.FromImage(bmp);
             int length2 = length;
             // When the tip control point sits beyond the petal length, the gradient box is sized
-            // from topHeight instead. length2 then works out to topHeight - 30, for example 600 -
-            // 30 = 570.
+            // from topHeight instead. length2 is then topHeight - 30, for example 600 - 30 = 570.
             if (topHeight > length)
             {
-                length2 = topHeight - length + length - 30;
+                length2 = topHeight - 30;
             }
 
             // The gradient box is scaled by doubleValue the same way the petal outline is, so the
             // colour sweep covers the scaled petal.
             Rectangle r2 = new Rectangle(0, 0, (int)(length2 * doubleValue), (int)(length2 * doubleValue));
 
-            Rectangle r1 = new Rectangle(0-coreR, -coreR, coreR * 2, coreR * 2);
+            Rectangle r1 = new Rectangle(-coreR, -coreR, coreR * 2, coreR * 2);
 
             // The brush is created even when gradation is off, so it always exists for the Dispose
             // at the end.
@@ -134,7 +133,7 @@ namespace flower
                     // slot reaches it.
                     if (petal % 2 != 0)
                     {
-                        dGfr.RotateTransform(360 / -petal);
+                        dGfr.RotateTransform(-360 / petal);
                         dGfr.FillPath(peltcolor, path);
                         if (outLineP) dGfr.DrawPath(Pens.Black, path);
                     }
@@ -164,7 +163,7 @@ namespace flower
                     }
                     if (petal % 2 != 0)
                     {
-                        dGfr.RotateTransform(360 / -petal);
+                        dGfr.RotateTransform(-360 / petal);
                         dGfr.FillPath(brush, path);
                         if (outLineP) dGfr.DrawPath(Pens.Black, path);
                     }
@@ -243,14 +242,14 @@ namespace flower
             // This is the number of anthers that fit stacked along the filament, truncated. Length
             // 30 and height 9 give 3. If the anther is taller than the filament, k2 is 0, and the
             // stacked mode then draws no anthers.
-            int k2 = (int)((stamenLen) / (stamenHig));
+            int k2 = (int)(stamenLen / stamenHig);
 
 
             g.TranslateTransform(hydraStamenPictureBox.Width / 2, hydraStamenPictureBox.Height / 2);
             g.ScaleTransform(1, 1);
             // The rotation tilts the first stamen 45 degrees before the fan of stamens is turned
             // out around the centre.
-            g.RotateTransform(0 - 45);
+            g.RotateTransform(-45);
             Brush sbr0 = new SolidBrush(Color.WhiteSmoke);
             Brush spe0 = new SolidBrush(stamenColor);
             // The filament is two thin rectangles side by side, filH wide each: 3 pixels with
@@ -339,21 +338,21 @@ namespace flower
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             path.AddEllipse(sRect);
             System.Drawing.Drawing2D.PathGradientBrush brush = new System.Drawing.Drawing2D.PathGradientBrush(path);
-            brush.CenterPoint = new PointF(0, (float)stamenLength);
+            brush.CenterPoint = new PointF(0, stamenLength);
             brush.CenterColor = firstStamenButton.BackColor;
             brush.SurroundColors = new Color[] { secondStamenButton.BackColor };
 
 
             // k2 is taken before the zero-length fallback below, so a zero stamenLength gives no
             // stacked anthers even after it is set to 10. stamenHight must not be zero here.
-            int k2 = (int)((stamenLength) / (stamenHight));
+            int k2 = stamenLength / stamenHight;
 
             int grainStam = stamen;
             // petN is the filament half-width: 8, or 5 without the filament option. Rose types
             // halve it with integer division to 4 or 2.
             int petN = 8;
             if (!filament) petN = 5;
-            sGfr.RotateTransform(0 - 90);
+            sGfr.RotateTransform(-90);
             // This writes the fallback back into the field, so it persists for later draws.
             if (!(stamenLength > 0)) stamenLength = 10;
             if (rose1CheckBox.Checked || rose2CheckBox.Checked)
@@ -407,7 +406,7 @@ namespace flower
                             path.AddEllipse(sRect);
                             brush.Dispose();
                             brush = new System.Drawing.Drawing2D.PathGradientBrush(path);
-                            brush.CenterPoint = new PointF(0, (float)(stamenLength - stamenHight * k1));
+                            brush.CenterPoint = new PointF(0, stamenLength - stamenHight * k1);
                             brush.CenterColor = firstStamenButton.BackColor;
                             brush.SurroundColors = new Color[] { secondStamenButton.BackColor };
                             sGfr.FillPath(brush, gra1);
@@ -532,8 +531,8 @@ namespace flower
             {
                 case 0:
                     value[0] = chengeValue;
-                    // The * 10 / 10 cancels out, so length is step × 60, giving 0 to 600.
-                    length = chengeValue * 60 * 10 / 10;
+                    // length is step × 60, giving 0 to 600.
+                    length = chengeValue * 60;
                     break;
                 case 1:
                     value[1] = chengeValue;
@@ -654,7 +653,7 @@ namespace flower
                 case 16:
                     if (chengeValue == 0) chengeValue = 1;
                     value[16] = chengeValue;
-                    pistilR = (int)(10 + chengeValue * 4);
+                    pistilR = 10 + chengeValue * 4;
 
                     break;
 

@@ -202,11 +202,10 @@ namespace flower
             Color secondPU_Col = secondPColorButton.BackColor;
             Graphics gr = Graphics.FromImage(petalBitmap);
             int tempLength = length;
-            // When topHeight exceeds length, the gradient square side simplifies to topHeight -
-            // 30.
+            // When topHeight exceeds length, the gradient square side is topHeight - 30.
             if (topHeight > length)
             {
-                tempLength = topHeight - length + length - 30;
+                tempLength = topHeight - 30;
             }
             Rectangle layoutRect = new Rectangle(0, 0, tempLength, tempLength);//グラデーション画像範囲
             Rectangle coreSize = new Rectangle(-coreR, -coreR, coreR * 2, coreR * 2);
@@ -269,10 +268,10 @@ namespace flower
                 drawSize = 40;
             Bitmap bitmap = new Bitmap(drawSize, drawSize);
             Graphics g = Graphics.FromImage(bitmap);
-            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias; ;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
             //scaleは，レイヤーの小さい方の辺を1200にしている．
-            var scaleBitmap = (float)(Math.Min(bitmap.Width, bitmap.Height) / 1200.0f);
+            var scaleBitmap = Math.Min(bitmap.Width, bitmap.Height) / 1200.0f;
             g.TranslateTransform(bitmap.Width / 2, bitmap.Height / 2);
             g.ScaleTransform(scaleBitmap, scaleBitmap);
             if (doubleCheck == true)
@@ -302,11 +301,11 @@ namespace flower
             path.CloseFigure();            
 
             //実線をひく
-            Bitmap bitmap_pen = new Bitmap((int)viewPanel.Width, (int)viewPanel.Height);
+            Bitmap bitmap_pen = new Bitmap(viewPanel.Width, viewPanel.Height);
             Graphics g1 = Graphics.FromImage(bitmap_pen);
             g1.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
-            var scalePen = (float)(Math.Min(bitmap_pen.Width, bitmap_pen.Height) / 1000.0f);
+            var scalePen = Math.Min(bitmap_pen.Width, bitmap_pen.Height) / 1000.0f;
             // The origin is placed at the bottom center and rotated 270°, so a single petal's +x
             // axis points up in the preview. The smaller panel side represents 1000 units.
             g1.TranslateTransform(bitmap_pen.Width / 2, bitmap_pen.Height);
