@@ -222,7 +222,7 @@ namespace flower
                 if (picSaveFileDialog.FileName != "")
                 {
                     complatePictureBox.Image.Save(picSaveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
-                    doNotSave = false;
+                    notSaved = false;
                 }
                 else
                 {
@@ -241,16 +241,16 @@ namespace flower
             InitializeData();
             InitializeObkect();
             DrawFlower();
-            doNotSave = false;
+            notSaved = false;
         }
 
         /// <summary>
-        /// Cancel returns without exiting. Yes and No both clear doNotSave, so the closing handler
+        /// Cancel returns without exiting. Yes and No both clear notSaved, so the closing handler
         /// that Application.Exit raises does not ask a second time.
         /// </summary>
         private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (doNotSave)
+            if (notSaved)
             {
                 DialogResult reply;
                 reply = MessageBox.Show("画像が保存されていません。\n画像保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -266,17 +266,17 @@ namespace flower
                     if (picSaveFileDialog.FileName != "")
                     {
                         complatePictureBox.Image.Save(picSaveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
-                        doNotSave = false;
+                        notSaved = false;
                     }
                     else
                     {
                         MessageBox.Show("画像ファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
-                    doNotSave = false;
+                    notSaved = false;
                 }
                 if (reply == DialogResult.No)
                 {
-                    doNotSave = false;
+                    notSaved = false;
                 }
                 if (reply == DialogResult.Cancel)
                 {
@@ -285,7 +285,7 @@ namespace flower
             }
             // Cleared again so that the FormClosing prompt is skipped on every exit path through
             // this menu item.
-            doNotSave = false;
+            notSaved = false;
             Application.Exit();
         }
 
@@ -295,7 +295,7 @@ namespace flower
         /// </summary>
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (doNotSave)
+            if (notSaved)
             {
                 DialogResult reply;
                 reply = MessageBox.Show("画像が保存されていません。\n画像保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
@@ -312,17 +312,17 @@ namespace flower
                     if (picSaveFileDialog.FileName != "")
                     {
                         complatePictureBox.Image.Save(picSaveFileDialog.FileName, System.Drawing.Imaging.ImageFormat.Png);
-                        doNotSave = false;
+                        notSaved = false;
                     }
                     else
                     {
                         MessageBox.Show("画像ファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
-                    doNotSave = false;
+                    notSaved = false;
                 }
                 if (reply == DialogResult.No)
                 {
-                    doNotSave = false;
+                    notSaved = false;
                 }
                 if (reply == DialogResult.Cancel)
                 {

@@ -1062,8 +1062,8 @@ namespace flower
 
             tempGraphic2.Dispose();
 
-            // Set after every redraw; its meaning depends on how the save logic reads this flag.
-            doNotSave = true;
+            // Every redraw leaves a picture that is not saved yet.
+            notSaved = true;
         }
     }
 }

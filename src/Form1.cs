@@ -48,7 +48,7 @@ namespace flower
         bool filament;
         bool hydrastamen;
         bool doubleCheck;
-        bool doNotSave;
+        bool notSaved;
         Color petalColor;
         Color coreColor;
         Color coreOutColor;
@@ -68,7 +68,7 @@ namespace flower
             InitializeData();
             InitializeObkect();
             DrawFlower();
-            doNotSave = false;
+            notSaved = false;
         }
 
         /// <summary>

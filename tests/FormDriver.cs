@@ -57,7 +57,7 @@ namespace flower.Tests
                 {
                     if (!form.IsDisposed)
                     {
-                        Set(form, "doNotSave", false);
+                        Set(form, "notSaved", false);
                         form.Close();
                         form.Dispose();
                     }

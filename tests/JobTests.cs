@@ -23,7 +23,7 @@ namespace flower.Tests
                 Assert.Equal(0, finished.GetPixel(1, 1).A);
                 Assert.NotNull(form.Get<Panel>("viewPanel").BackgroundImage);
                 Assert.True(form.Get<CheckBox>("thinCheckBox").Checked);
-                Assert.False(Field<bool>(form, "doNotSave"));
+                Assert.False(Field<bool>(form, "notSaved"));
             });
         }
 
@@ -480,7 +480,7 @@ namespace flower.Tests
                 form.Menu("画像保存ToolStripMenuItem");
                 using (var saved = Image.FromFile(path))
                     Assert.Equal(new Size(128, 128), saved.Size);
-                Assert.False(Field<bool>(form, "doNotSave"));
+                Assert.False(Field<bool>(form, "notSaved"));
             });
         }
 
@@ -515,7 +515,7 @@ namespace flower.Tests
                 Assert.False(form.Get<Panel>("panel6").Visible);
                 Assert.Equal("0%", form.Get<Label>("transPercentLabel").Text);
                 Assert.False(form.Get<CheckBox>("transCheckBox").Checked);
-                Assert.False(Field<bool>(form, "doNotSave"));
+                Assert.False(Field<bool>(form, "notSaved"));
             });
         }
 
