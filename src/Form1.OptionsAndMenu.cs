@@ -239,7 +239,7 @@ namespace flower
         private void 新規ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             InitializeData();
-            InitializeObkect();
+            InitializeObject();
             DrawFlower();
             notSaved = false;
         }
@@ -394,21 +394,21 @@ namespace flower
             if (aRadioButton.Checked == false)
             {
                 aRadioButton.Checked = true;
-                byte R = 96;
-                byte G = petalColorPanel.BackColor.R;
-                byte B = petalColorPanel.BackColor.G;
-                byte A = petalColorPanel.BackColor.B;
-                petalColor = Color.FromArgb(R, G, B, A);
+                byte A = 96;
+                byte R = petalColorPanel.BackColor.R;
+                byte G = petalColorPanel.BackColor.G;
+                byte B = petalColorPanel.BackColor.B;
+                petalColor = Color.FromArgb(A, R, G, B);
                 petalColorPanel.BackColor = petalColor;
             }
             else
             {
                 aRadioButton.Checked = false;
-                byte R = 255;
-                byte G = petalColorPanel.BackColor.R;
-                byte B = petalColorPanel.BackColor.G;
-                byte A = petalColorPanel.BackColor.B;
-                petalColor = Color.FromArgb(R, G, B, A);
+                byte A = 255;
+                byte R = petalColorPanel.BackColor.R;
+                byte G = petalColorPanel.BackColor.G;
+                byte B = petalColorPanel.BackColor.B;
+                petalColor = Color.FromArgb(A, R, G, B);
                 petalColorPanel.BackColor = petalColor;
             }
 
@@ -1269,15 +1269,15 @@ namespace flower
         {
             int x;
             x = e.X;
-            int y;
-            y = switch3Panel.Width / 2;
+            int middle;
+            middle = switch3Panel.Width / 2;
 
-            if (x >= y)
+            if (x >= middle)
             {
                 outLineSelect++;
             }
 
-            if (x < y)
+            if (x < middle)
             {
                 outLineSelect--;
             }

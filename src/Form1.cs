@@ -66,7 +66,7 @@ namespace flower
         {
             InitializeComponent();
             InitializeData();
-            InitializeObkect();
+            InitializeObject();
             DrawFlower();
             notSaved = false;
         }
@@ -130,7 +130,7 @@ namespace flower
         /// <summary>
         /// コントロールを初期値に合わせる
         /// </summary>
-        public void InitializeObkect()
+        public void InitializeObject()
         {
             thinCheckBox.Checked = true;
             fanCheckBox.Checked = false;
@@ -556,7 +556,7 @@ namespace flower
             Bitmap bitmap_pic = new Bitmap(pictureBox.Image);
             //Bitmapの小さい辺
             int width = Rx2VScale(bitmap_pic);
-            Rectangle coreR = new Rectangle(0, 0, bitmap_pic.Width, bitmap_pic.Height);
+            Rectangle momenR = new Rectangle(0, 0, bitmap_pic.Width, bitmap_pic.Height);
             //真ん中の小さい正方形の座標計算
             Rectangle puyonR = new Rectangle((bitmap_pic.Width - width) / 2, (bitmap_pic.Height - width) / 2, width, width);
 
@@ -564,7 +564,7 @@ namespace flower
             Bitmap momen = new Bitmap(bitmap.Width, bitmap.Height);
             Graphics g1 = System.Drawing.Graphics.FromImage(momen);
 
-            g1.DrawImage(pictureBox.Image, coreR, puyonR, GraphicsUnit.Pixel);
+            g1.DrawImage(pictureBox.Image, momenR, puyonR, GraphicsUnit.Pixel);
             //Bitmapを_mに保存
             pictureBox.Image = momen;
             //ここから色付け部分
@@ -661,7 +661,7 @@ namespace flower
 
             path.CloseFigure();
 
-            Brush blackBrush = new SolidBrush(fillColor);
+            Brush fillBrush = new SolidBrush(fillColor);
             if (gradetionPCheckBox.Checked == true)
             {
                 PathGradientBrush petalGrad = new PathGradientBrush(path);                
@@ -674,7 +674,7 @@ namespace flower
             }
             else
             {
-                g.FillPath(blackBrush, path);
+                g.FillPath(fillBrush, path);
             }
             if (outLinePCheckBox.Checked == true)
             {
@@ -953,7 +953,7 @@ namespace flower
             }
             path.Dispose();
             p.Dispose();
-            blackBrush.Dispose();
+            fillBrush.Dispose();
             coreBrush.Dispose();
             coreBrOut.Dispose();
             pathGrBrush.Dispose();
