@@ -868,13 +868,12 @@ namespace flower
             SolidBrush coreBrush = new SolidBrush(coreColor);
             SolidBrush coreBrOut = new SolidBrush(coreOutColor);
             RectangleF coreRect = new RectangleF(center.X - comin, center.Y - comin, comin * 2, comin * 2);
-            PointF pointsF = new PointF(center.X, center.Y);
             Color[] coreColorF = { secondCColorButton.BackColor };
             GraphicsPath graphicsPath = new GraphicsPath();
             graphicsPath.AddEllipse(coreRect);
 
             PathGradientBrush pathGrBrush = new PathGradientBrush(graphicsPath);
-            pathGrBrush.CenterPoint = pointsF;
+            pathGrBrush.CenterPoint = center;
             pathGrBrush.CenterColor = firstCColorButton.BackColor;
             pathGrBrush.SurroundColors = coreColorF;
             if (coreCheckBox.Checked == true)
@@ -976,8 +975,7 @@ namespace flower
             // become PointF.Empty.
             if (dx == 0 && dy == 0)
             {
-                PointF ptnull = PointF.Empty;
-                t2 = t1 = ptnull;
+                t2 = t1 = PointF.Empty;
                 return false;
             }
             double d = dx * dx + dy * dy;
@@ -987,8 +985,7 @@ namespace flower
             // 0 and both points equal P.
             if (len < r)
             {
-                PointF ptnull = PointF.Empty;
-                t2 = t1 = ptnull;
+                t2 = t1 = PointF.Empty;
                 return false;
             }
             // ATの長さは三平方の定理から
