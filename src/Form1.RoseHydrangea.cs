@@ -22,7 +22,6 @@ namespace flower
             Bitmap tempBitmap2 = new Bitmap(600, 600);
 
             // Graphics 개체를 만듭니다.
-            Graphics tempGraphic = Graphics.FromImage(tempBitmap);
             // Drawing goes through pictureBox.Image, which is the same bitmap as tempBitmap.
             Graphics g = Graphics.FromImage(pictureBox.Image);
             g.PageUnit = GraphicsUnit.Pixel;
@@ -82,9 +81,6 @@ namespace flower
             {
                 p = new Pen(Color.Black, penSize);   // 꽃잎 외곽선
             }
-            
-            Pen shadow = new Pen(colors, 0.1f);
-            Pen Pkeyline = new Pen(Color.Black, penSize);
 
             // Layers are drawn from the outermost one inward, so each inner ring is painted over
             // the ring outside it.
@@ -325,8 +321,6 @@ namespace flower
                 p.Dispose();     
             }
 
-            Rectangle des = new Rectangle(0, 0, tempBitmap.Width, tempBitmap.Height);
-
             // The copy is read only to measure the drawn extent; the pixels copied into don still
             // come from pictureBox.Image.
             tempBitmap2.Dispose();
@@ -352,14 +346,10 @@ namespace flower
             tempPictureBox.BackgroundImage = don;
 
             g.Dispose();
-            tempGraphic.Dispose();
             graph.Dispose();
             petalBrash.Dispose();
             before.Dispose();
             p.Dispose();
-
-            shadow.Dispose();
-            Pkeyline.Dispose();
 
             // Brightness starts from don, and transparency from the image so far, so when both are
             // checked the faded image keeps the brightness change.
@@ -399,8 +389,6 @@ namespace flower
             float cy = pictureBox.Height / 2f;
 
             DrawRotatedFlowerUnits(g, new PointF(cx, cy), hydraRound, 12, smallHydraSize, petalColor);
-
-            Rectangle des = new Rectangle(0, 0, tempBitmap.Width, tempBitmap.Height);
 
             Bitmap tempBitmap2 = new Bitmap(pictureBox.Image);
 
@@ -459,8 +447,6 @@ namespace flower
             DrawRotatedFlowerUnits2(g, new PointF(cx, cy), hydraRound, 8, smallHydraSize, petalColor);
             // A dense ring of 24 tiny rows at radius 5 is drawn over the stem hub.
             DrawRotatedFlowerUnits(g, new PointF(cx, cy), 5f, 24, 5f, petalColor);
-
-            Rectangle des = new Rectangle(0, 0, tempBitmap.Width, tempBitmap.Height);
 
             Bitmap tempBitmap2 = new Bitmap(pictureBox.Image);
 
@@ -1045,7 +1031,6 @@ namespace flower
         public void DrawComplateImg()
         {
             Size checkSize = new Size(complatePictureBox.Width, complatePictureBox.Height);
-            Size bmpSize = new Size(pictureBox.Image.Width, pictureBox.Image.Height);
 
             // The preview leaves a 2 px margin at the right and bottom edges.
             Rectangle recB = new Rectangle(0, 0, checkSize.Width - 2, checkSize.Height - 2);

@@ -36,12 +36,9 @@ namespace flower
             // colour sweep covers the scaled petal.
             Rectangle r2 = new Rectangle(0, 0, (int)(length2 * doubleValue), (int)(length2 * doubleValue));
 
-            Rectangle r1 = new Rectangle(-coreR, -coreR, coreR * 2, coreR * 2);
-
             // The brush is created even when gradation is off, so it always exists for the Dispose
             // at the end.
             Drawing2D.LinearGradientBrush brush = new Drawing2D.LinearGradientBrush(r2, firstColor, secondColor, 0F);
-            PointF tmpPoint = new PointF(0F, 0F);
             if (gradetionPCheckBox.Checked)
             {
                 brush.Dispose();
@@ -250,7 +247,6 @@ namespace flower
             // The rotation tilts the first stamen 45 degrees before the fan of stamens is turned
             // out around the centre.
             g.RotateTransform(-45);
-            Brush sbr0 = new SolidBrush(Color.WhiteSmoke);
             Brush spe0 = new SolidBrush(stamenColor);
             // The filament is two thin rectangles side by side, filH wide each: 3 pixels with
             // filament on, 1 without.
@@ -323,7 +319,6 @@ namespace flower
             gra0.Dispose();
             g.Dispose();
             lgb0.Dispose();
-            sbr0.Dispose();
             spe0.Dispose();
             brush2.Dispose();
         }
@@ -359,7 +354,6 @@ namespace flower
             {
                 petN = petN / 2;
             }
-            Brush sbr0 = new SolidBrush(Color.WhiteSmoke);
             Brush spe0 = new SolidBrush(stamenColor);
             Rectangle rectr0 = new Rectangle(0, 0, petN, stamenLength);
             Rectangle rectL0 = new Rectangle(-petN, 0, petN, stamenLength);
@@ -422,7 +416,6 @@ namespace flower
             gra1.Dispose();
             gra0.Dispose();
             lgb0.Dispose();
-            sbr0.Dispose();
             spe0.Dispose();
             brush.Dispose();
 
