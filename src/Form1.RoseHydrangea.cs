@@ -15,11 +15,11 @@ namespace flower
         {
             int bmpWidth = 600;
 
-            Bitmap tempBitmap = new Bitmap(600, 600);
+            Bitmap tempBitmap = new Bitmap(bmpWidth, bmpWidth);
 
             pictureBox.Image = tempBitmap;
             tempPictureBox.BackgroundImage = tempBitmap;
-            Bitmap tempBitmap2 = new Bitmap(600, 600);
+            Bitmap tempBitmap2 = new Bitmap(bmpWidth, bmpWidth);
 
             // Graphics 개체를 만듭니다.
             // Drawing goes through pictureBox.Image, which is the same bitmap as tempBitmap.
@@ -336,7 +336,7 @@ namespace flower
             // DrawImage, so that region is stretched to fill the full 600x600 output.
             Rectangle scaled = new Rectangle((tempBitmap2.Width - imgSize) / 2, (tempBitmap2.Height - imgSize) / 2, imgSize, imgSize);
 
-            Bitmap don = new Bitmap(600, 600);
+            Bitmap don = new Bitmap(bmpWidth, bmpWidth);
 
             Graphics graph = Graphics.FromImage(don);
 
