@@ -190,7 +190,7 @@ namespace flower
         }
         #endregion
 
-        #region 2-0-4-0 パネルイベント
+        #region パネルイベント
         const int WM_SYSCOMMAND = 0x0112;
 
         [System.Runtime.InteropServices.DllImport("user32.dll")]
