@@ -474,8 +474,7 @@ namespace flower
                     }
                 }
             }
-            // With the core on, the stamens are already drawn beneath its inner circle.
-            if (stamenCheck == true && coreCheckBox.Checked == false)
+            if (stamenCheck == true)
             {
                 DrawStamen(g, 0, 0);
             }

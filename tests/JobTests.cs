@@ -209,11 +209,6 @@ namespace flower.Tests
                 form.Push("coreCheckBox");
                 var core = form.Finished();
                 Assert.NotEqual(noCore, core);
-                form.Push("stamenCheckBox");
-                form.Push("pistilCheckBox");
-                // the stamens lie beneath the inner core, which covers their base
-                Assert.Equal(Color.Gold.ToArgb(), ((Bitmap)form.Get<PictureBox>("complatePictureBox").Image).GetPixel(63, 63).ToArgb());
-                form.Push("stamenCheckBox");
                 foreach (var name in new[] { "button80", "button90", "outLineCCheckBox" })
                 {
                     var before = form.Finished();
@@ -261,6 +256,16 @@ namespace flower.Tests
 
                 form.Push("stamenCheckBox");
                 Assert.Equal(without, form.Finished());
+            });
+
+            // with the core on, the stamens show over it and follow their steps
+            WithForm(form =>
+            {
+                form.Push("coreCheckBox");
+                form.Push("stamenCheckBox");
+                var before = form.Finished();
+                form.Push("button110");
+                Assert.NotEqual(before, form.Finished());
             });
         }
 
